@@ -1,0 +1,9 @@
+namespace Cybevia.Mobile.Core.ViewModels
+{
+    public class HelpViewModel : BaseViewModel
+    {
+        public HelpViewModel()
+        {
+        }
+    }
+}
