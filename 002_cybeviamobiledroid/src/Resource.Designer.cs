@@ -1143,6 +1143,21 @@ namespace cybevia.mobile.droid {
 			// aapt resource value: 0x7f09004d
 			public const int ContactInfo = 2131296333;
 
+			// aapt resource value: 0x7f09007f
+			public const int disclamerTextView = 2131296383;
+
+			// aapt resource value: 0x7f090080
+			public const int document_list_view = 2131296384;
+
+			// aapt resource value: 0x7f09007a
+			public const int DocumentGroupHeader = 2131296378;
+
+			// aapt resource value: 0x7f09007b
+			public const int DocumentPropertyName = 2131296379;
+
+			// aapt resource value: 0x7f09007c
+			public const int DocumentPropertyValue = 2131296380;
+
 			// aapt resource value: 0x7f090041
 			public const int GenInfo = 2131296321;
 
@@ -1164,8 +1179,26 @@ namespace cybevia.mobile.droid {
 			// aapt resource value: 0x7f090006
 			public const int MvxBindingTagUnique = 2131296262;
 
+			// aapt resource value: 0x7f09007d
+			public const int NavigationTabPageIndicator = 2131296381;
+
+			// aapt resource value: 0x7f09007e
+			public const int NavigationViewPager = 2131296382;
+
+			// aapt resource value: 0x7f090081
+			public const int noResultLayout = 2131296385;
+
 			// aapt resource value: 0x7f09006d
 			public const int NoResultView = 2131296365;
+
+			// aapt resource value: 0x7f090082
+			public const int numberOfResText = 2131296386;
+
+			// aapt resource value: 0x7f090083
+			public const int numberOfResultsTextView = 2131296387;
+
+			// aapt resource value: 0x7f090084
+			public const int resultSearchListView = 2131296388;
 
 			// aapt resource value: 0x7f09006b
 			public const int SearchViewSearchResultList = 2131296363;
@@ -1631,6 +1664,9 @@ namespace cybevia.mobile.droid {
 			// aapt resource value: 0x7f030020
 			public const int SearchView = 2130903072;
 
+			// aapt resource value: 0x7f030027
+			public const int SearchViewFrag = 2130903079;
+
 			// aapt resource value: 0x7f030021
 			public const int SplashScreen = 2130903073;
 
@@ -1645,6 +1681,30 @@ namespace cybevia.mobile.droid {
 
 			// aapt resource value: 0x7f030025
 			public const int vesselresultlist = 2130903077;
+
+			// aapt resource value: 0x7f030028
+			public const int viewAbout = 2130903080;
+
+			// aapt resource value: 0x7f030029
+			public const int viewDetail = 2130903081;
+
+			// aapt resource value: 0x7f03002a
+			public const int viewDocument = 2130903082;
+
+			// aapt resource value: 0x7f03002b
+			public const int viewDocumentListHeader = 2130903083;
+
+			// aapt resource value: 0x7f03002c
+			public const int viewDocumentListItem = 2130903084;
+
+			// aapt resource value: 0x7f03002d
+			public const int viewHelp = 2130903085;
+
+			// aapt resource value: 0x7f03002e
+			public const int viewNavigation = 2130903086;
+
+			// aapt resource value: 0x7f03002f
+			public const int viewSplashScreen = 2130903087;
 
 			// aapt resource value: 0x7f030026
 			public const int vpi__tab = 2130903078;
@@ -1706,6 +1766,12 @@ namespace cybevia.mobile.droid {
 
 			// aapt resource value: 0x7f0a000d
 			public const int app_name = 2131361805;
+
+			// aapt resource value: 0x7f0a0010
+			public const int titleAbout = 2131361808;
+
+			// aapt resource value: 0x7f0a0011
+			public const int titleHelp = 2131361809;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cybevia.Mobile.Core.Resources;
 using Cirrious.MvvmCross.Plugins.JsonLocalisation;
 
 namespace Cybevia.Mobile.Core.Utils
