@@ -219,7 +219,7 @@ namespace Android.App
             ResourceTable.Package = package;
             _activities.Clear();
             OtherAppIntents.Clear();
-            var main = package.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>() != null && t.GetCustomAttribute<ActivityAttribute>().MainLauncher);
+            var main = package.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             StartActivity(new Intent(Application.Instance, main));
         }
 

@@ -229,7 +229,7 @@ namespace Android.Views
             if (onClick != null)
             {
                 var target = Context;
-                var method = target.GetType().GetMethods().First(m => m.Name == onClick || (m.GetCustomAttribute<ExportAttribute>() != null && m.GetCustomAttribute<ExportAttribute>().Name == onClick));
+                var method = target.GetType().GetMethods().First(m => m.Name == onClick || m.GetCustomAttribute<ExportAttribute>()?.Name == onClick);
                 view.Click += (sender, e) => method.Invoke(target, new object[] { view });
             }
             return view;

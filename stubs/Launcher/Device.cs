@@ -84,7 +84,8 @@ public class Device
                     var row = list.Rows.FirstOrDefault(r => string.Join(" ", Texts(r)).IndexOf(argument, StringComparison.OrdinalIgnoreCase) >= 0);
                     if (row != null)
                     {
-                        list.PerformItemClick(row, list.Rows.IndexOf(row), list.Rows.IndexOf(row));
+                        var position = list.Rows.IndexOf(row);
+                        list.PerformItemClick(row, position, position);
                         return null;
                     }
                 }

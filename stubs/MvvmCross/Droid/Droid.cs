@@ -112,9 +112,9 @@ namespace Cirrious.MvvmCross.Droid.Platform
         }
 
         /// <summary>
-        /// The view model for the request an activity's intent carries, or null for none.
+        /// Gives the view the view model for the request its intent carries, if it carries one.
         /// </summary>
-        public static IMvxViewModel LoadViewModel(Intent intent)
+        public static void LoadViewModel(IMvxAndroidView view, Intent intent)
         {
             var key = intent == null ? null : intent.GetStringExtra(LaunchDataKey);
             MvxViewModelRequest request;
@@ -122,11 +122,11 @@ namespace Cirrious.MvvmCross.Droid.Platform
             {
                 if (key == null || !_requests.TryGetValue(key, out request))
                 {
-                    return null;
+                    return;
                 }
                 _requests.Remove(key);
             }
-            return MvxViewModelLoader.LoadViewModel(request);
+            view.ViewModel = MvxViewModelLoader.LoadViewModel(request);
         }
     }
 }
@@ -140,8 +140,6 @@ namespace Cirrious.MvvmCross.Droid.Views
 
     public abstract class MvxActivity : Activity, IMvxAndroidView
     {
-        private IMvxViewModel _viewModel;
-
         protected MvxActivity()
         {
             BindingContext = new MvxAndroidBindingContext(() => this);
@@ -151,10 +149,9 @@ namespace Cirrious.MvvmCross.Droid.Views
 
         public IMvxViewModel ViewModel
         {
-            get { return _viewModel; }
+            get { return (IMvxViewModel)BindingContext.DataContext; }
             set
             {
-                _viewModel = value;
                 BindingContext.DataContext = value;
                 OnViewModelSet();
             }
@@ -167,11 +164,7 @@ namespace Cirrious.MvvmCross.Droid.Views
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            var viewModel = MvxAndroidViewPresenter.LoadViewModel(Intent);
-            if (viewModel != null)
-            {
-                ViewModel = viewModel;
-            }
+            MvxAndroidViewPresenter.LoadViewModel(this, Intent);
         }
 
         public override void SetContentView(int layoutResID)
@@ -216,8 +209,6 @@ namespace Cirrious.MvvmCross.Droid.Fragging
 
     public abstract class MvxFragmentActivity : FragmentActivity, IMvxAndroidView
     {
-        private IMvxViewModel _viewModel;
-
         protected MvxFragmentActivity()
         {
             BindingContext = new MvxAndroidBindingContext(() => this);
@@ -227,22 +218,14 @@ namespace Cirrious.MvvmCross.Droid.Fragging
 
         public IMvxViewModel ViewModel
         {
-            get { return _viewModel; }
-            set
-            {
-                _viewModel = value;
-                BindingContext.DataContext = value;
-            }
+            get { return (IMvxViewModel)BindingContext.DataContext; }
+            set { BindingContext.DataContext = value; }
         }
 
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            var viewModel = MvxAndroidViewPresenter.LoadViewModel(Intent);
-            if (viewModel != null)
-            {
-                ViewModel = viewModel;
-            }
+            MvxAndroidViewPresenter.LoadViewModel(this, Intent);
         }
 
         public override void SetContentView(int layoutResID)
