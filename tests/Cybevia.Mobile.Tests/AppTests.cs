@@ -63,6 +63,13 @@ namespace Cybevia.Mobile.Tests
             var failed = TestApp.Start(fault: true).Run("search nord");
             Assert.Contains("toast: The ship register could not answer the search.", failed);
             Assert.StartsWith("== NavigationView ==", failed);
+
+            // A service that answers after the client's one-minute limit, while the user waits.
+            var device = TestApp.Start(delayMilliseconds: "61000");
+            device.Run("search nord");
+            var timedOut = device.Run("press Wait");
+            Assert.Contains("toast: Something went wrong. Try again.", timedOut);
+            Assert.StartsWith("== NavigationView ==", timedOut);
         }
 
         [Fact]
@@ -88,6 +95,12 @@ namespace Cybevia.Mobile.Tests
 
             Assert.StartsWith("== NavigationView ==", screen);
             Assert.Contains("toast: The ship register could not answer the search.", screen);
+
+            TestApp.PointAtService(delayMilliseconds: "61000");
+            device.Run("tap Nordlys");
+            var timedOut = device.Run("press Wait");
+            Assert.StartsWith("== NavigationView ==", timedOut);
+            Assert.Contains("toast: Something went wrong. Try again.", timedOut);
         }
 
         [Fact]
@@ -144,6 +157,12 @@ namespace Cybevia.Mobile.Tests
             var cancelled = device.Run("press Cancel");
             Assert.StartsWith("== NavigationView ==", cancelled);
             Assert.Contains("toast: Could not reach the ship register.", cancelled);
+
+            // A cancelled search leaves the next slow search its dialog.
+            device.Run("search nord");
+            device.Run("press Cancel");
+            Assert.Contains("[Cancel]", device.Run("search nord"));
+            device.Run("press Cancel");
         }
     }
 }

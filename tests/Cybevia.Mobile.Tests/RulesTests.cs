@@ -70,6 +70,13 @@ namespace Cybevia.Mobile.Tests
 
             Assert.Equal(2, webService.DetailCalls);
             Assert.Equal("Lnor", (await repository.GetVessel("LNOR")).Name);
+
+            // Two overlapping requests for a call sign not yet cached (a double tap) both get the vessel.
+            var answer = new TaskCompletionSource<bool>();
+            webService.Answer = answer.Task;
+            var tapped = new[] { repository.GetVessel("LNKP"), repository.GetVessel("LNKP") };
+            answer.SetResult(true);
+            Assert.Equal("Lnkp", (await Task.WhenAll(tapped))[1].Name);
         }
 
         private static string PropertyOf(string filter)
@@ -81,6 +88,7 @@ namespace Cybevia.Mobile.Tests
         {
             public readonly List<string> ListFilters = new List<string>();
             public int DetailCalls;
+            public Task Answer = Task.CompletedTask;
 
             public Task<string> VesselListSearch(string searchString)
             {
@@ -88,11 +96,12 @@ namespace Cybevia.Mobile.Tests
                 return Task.FromResult("<Skipsliste/>");
             }
 
-            public Task<string> VesselDetailSearch(string searchString)
+            public async Task<string> VesselDetailSearch(string searchString)
             {
                 DetailCalls++;
                 var callSign = System.Xml.Linq.XElement.Parse(searchString).Value;
-                return Task.FromResult("<Skip><Data><Skipsnavn>" + callSign + "</Skipsnavn><Kjenningssignal>" + callSign + "</Kjenningssignal></Data><Dokumenter/></Skip>");
+                await Answer;
+                return "<Skip><Data><Skipsnavn>" + callSign + "</Skipsnavn><Kjenningssignal>" + callSign + "</Kjenningssignal></Data><Dokumenter/></Skip>";
             }
 
             public void CancelSearch()

@@ -77,9 +77,8 @@ namespace Cybevia.Mobile.Core.DAL
         public async Task<Vessel> GetVessel(string callSign)
         {
             // The cache key is the call sign exactly as passed, so different casing or spacing
-            // fetches and caches the same vessel again. The dictionary is not synchronized, so two
-            // concurrent calls for an uncached call sign can both fetch, and the second Add then
-            // throws.
+            // fetches and caches the same vessel again. Two overlapping calls for an uncached call
+            // sign both fetch, and the later one replaces the cached copy.
             if (this._vesselCache.ContainsKey(callSign))
             {
                 return this._vesselCache[callSign];
@@ -92,7 +91,7 @@ namespace Cybevia.Mobile.Core.DAL
             // Only the translated vessel is cached, so later hits skip translation and keep the
             // language in use when first fetched.
             vessel = this._languageHandler.TranslateVessel(vessel);
-            this._vesselCache.Add(callSign, vessel);
+            this._vesselCache[callSign] = vessel;
             return vessel;
         }
 

@@ -93,8 +93,8 @@ namespace Cybevia.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// Returns true when the exception maps to a user message; the type checks go from most to
-        /// least specific.
+        /// Maps the exception to a user message, the generic one for types not checked here, and
+        /// returns true; the type checks go from most to least specific.
         /// </summary>
         private bool HandleException(Exception e)
         {
@@ -122,7 +122,10 @@ namespace Cybevia.Mobile.Core.ViewModels
                 return true;
             }
 
-            return false;
+            Error.Header = TextSource.GetText("ErrorGenericHeader");
+            Error.Message = TextSource.GetText("ErrorGeneric");
+            RaisePropertyChanged(() => Error);
+            return true;
         }
 
         public void CancelSearch()

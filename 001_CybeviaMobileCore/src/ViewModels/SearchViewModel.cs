@@ -29,8 +29,8 @@ namespace Cybevia.Mobile.Core.ViewModels
         }
 
         /// <summary>
-        /// Async void used as the command handler; anything HandleException does not accept is
-        /// rethrown out of the handler.
+        /// Async void used as the command handler; HandleException turns every failure into Error,
+        /// the generic one for types it does not name.
         /// </summary>
         public async void Search()
         {
@@ -66,8 +66,8 @@ namespace Cybevia.Mobile.Core.ViewModels
             }
             catch (AggregateException e)
             {
-                // Non-matching inner exceptions make Handle throw again, out of this async void
-                // method.
+                // Inner exceptions of other types get the generic error, so Handle does not throw
+                // again out of this async void method.
                 e.Handle(HandleException);
             }
             catch (Exception e)
@@ -109,7 +109,10 @@ namespace Cybevia.Mobile.Core.ViewModels
                 return true;
             }
 
-            return false;
+            Error.Header = TextSource.GetText("ErrorGenericHeader");
+            Error.Message = TextSource.GetText("ErrorGeneric");
+            RaisePropertyChanged(() => Error);
+            return true;
         }
 
         public void CancelSearch()

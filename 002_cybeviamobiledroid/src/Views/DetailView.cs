@@ -131,8 +131,10 @@ namespace cybevia.mobile.droid.Views
         }
         public override bool OnPrepareOptionsMenu(IMenu menu)
         {
-            // Runs after every InvalidateOptionsMenu, so the title tracks Name as it changes.
-            this.ActionBar.Title = (DetailViewModel.Name);
+            // Runs after every InvalidateOptionsMenu, so the title tracks Name as it changes; like
+            // OnCreateOptionsMenu, an empty name leaves the title in place.
+            if (DetailViewModel.Name != "")
+                this.ActionBar.Title = (DetailViewModel.Name);
             return base.OnPrepareOptionsMenu(menu);
         }
 		public override bool OnCreateOptionsMenu (IMenu menu)

@@ -191,12 +191,13 @@ namespace cybevia.mobile.droid.Views
             }));
             _alertTimeOutDialog.SetNegativeButton(SearchViewModel.TextSource.GetText("TimeOutCancel"), (System.EventHandler<DialogClickEventArgs>)((sender, e) =>
             {
-                // The search is cancelled before WaitForSearch is cleared, so the listener that
-                // closes the dialog runs after the cancel request.
+                // The search is cancelled before WaitForSearch is cleared; clearing it raises no
+                // change, so the builder is cleared here and the next timeout builds a new dialog.
                 SearchViewModel.CancelSearch();
                 SearchViewModel.WaitForSearch = false;
 
                 _alertTimeOutDialog.Dispose();
+                _alertTimeOutDialog = null;
             }));
             
             _timeoutDialog = _alertTimeOutDialog.Show();
