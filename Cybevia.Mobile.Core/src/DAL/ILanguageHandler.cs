@@ -7,6 +7,6 @@ namespace Cybevia.Mobile.Core.DAL
 	/// </summary>
 	public interface ILanguageHandler
 	{
-		Vessel TranslateVessel(Vessel vesselk);
+		Vessel TranslateVessel(Vessel vessel);
 	}
 }

@@ -80,7 +80,7 @@ namespace cybevia.mobile.droid.Views
             this.InvalidateOptionsMenu();
             
             // Any property change redraws the menu, so the title follows names that arrive later.
-            DocumentViewModel.PropertyChanged += CategoryViewModel_PropertyChanged;
+            DocumentViewModel.PropertyChanged += DocumentViewModel_PropertyChanged;
 
         }
         private void ErrorHandler()
@@ -91,7 +91,7 @@ namespace cybevia.mobile.droid.Views
             if (DocumentViewModel.Error.Message != null)
                 Toast.MakeText(this, DocumentViewModel.Error.Message, ToastLength.Long).Show();
         }
-        void CategoryViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        void DocumentViewModel_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             this.InvalidateOptionsMenu();
         }

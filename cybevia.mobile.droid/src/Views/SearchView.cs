@@ -46,7 +46,7 @@ namespace cybevia.mobile.droid.Views
         /// Set by ErrorHandler and cleared when loading ends with no vessels, so a failed search
         /// shows the disclaimer instead of the no-result layout.
         /// </summary>
-        private bool _errorOccured;
+        private bool _errorOccurred;
 
         public SearchViewModel SearchViewModel
         {
@@ -136,18 +136,18 @@ namespace cybevia.mobile.droid.Views
                 // search found nothing or failed.
                 if (SearchViewModel.NumOfVessels != 0)
                 {
-                    ToogleShowResultText(true);
+                    ToggleShowResultText(true);
                 }
                 else
                 {
-                    ToogleShowResultText(false);
-                    if (!_errorOccured)
+                    ToggleShowResultText(false);
+                    if (!_errorOccurred)
                     {
                         ShowNoResultView();
                     }
                     // The error flag covers only one finished search, so the next empty result
                     // shows the no-result view again.
-                    _errorOccured = false;
+                    _errorOccurred = false;
                 }
             }
             
@@ -217,9 +217,9 @@ namespace cybevia.mobile.droid.Views
             _searchResultList.EmptyView = _noResultRelativeLayout;
         }
 
-        private void ToogleShowResultText(bool b)
+        private void ToggleShowResultText(bool show)
         {
-            if (b)
+            if (show)
             {
                 _numberOfResText.Visibility = ViewStates.Visible;
                 _numberOfResults.Visibility = ViewStates.Visible;
@@ -233,7 +233,7 @@ namespace cybevia.mobile.droid.Views
 
         private void ErrorHandler()
         {
-            _errorOccured = true;
+            _errorOccurred = true;
             _dialog.Dismiss();
             // Restores the disclaimer as the empty view, undoing ShowNoResultView, so an error
             // never leaves the no-result layout on screen.
