@@ -45,8 +45,7 @@ namespace Cybevia.Mobile.Core.DAL
             // Null or empty input returns an empty list without contacting the service.
             if (string.IsNullOrEmpty(search))
             {
-                var vessels = new List<Vessel>();
-                return vessels;
+                return new List<Vessel>();
             }
 
             // All three searches start before any is awaited, so the web calls can overlap; the
@@ -108,18 +107,14 @@ namespace Cybevia.Mobile.Core.DAL
         {
             var xmlString = this._searchStringXmlGenerator.VesselListSearch("Name", search);
             var resString = await this._webService.VesselListSearch(xmlString);
-            var list = this._xmlParser.VesselsParser(resString);
-
-            return list;
+            return this._xmlParser.VesselsParser(resString);
         }
 
         private async Task<List<Vessel>> SearchForCallSign(string search)
         {
             var xmlString = this._searchStringXmlGenerator.VesselListSearch("Callsign", search);
             var resString = await this._webService.VesselListSearch(xmlString);
-            var list = this._xmlParser.VesselsParser(resString);
-
-            return list;
+            return this._xmlParser.VesselsParser(resString);
         }
 
         private async Task<List<Vessel>> SearchForImo(string search)
@@ -134,8 +129,7 @@ namespace Cybevia.Mobile.Core.DAL
 
             string xmlString = this._searchStringXmlGenerator.VesselListSearch("Imo", search);
             string resXml = await this._webService.VesselListSearch(xmlString);
-            var vessels = this._xmlParser.VesselsParser(resXml);
-            return vessels;
+            return this._xmlParser.VesselsParser(resXml);
         }
 
         #endregion

@@ -38,7 +38,7 @@ namespace FormatExtensions
 			{
 				if (str.Length > 0)
 				{
-					returnString += (str.Capitalize()) + " ";
+					returnString += str.Capitalize() + " ";
 				}
 			}
 

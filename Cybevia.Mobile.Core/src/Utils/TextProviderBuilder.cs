@@ -23,12 +23,10 @@ namespace Cybevia.Mobile.Core.Utils
             get
             {
                 //Name of the common/main binder and filename
-                var dict = new Dictionary<string, string>
+                return new Dictionary<string, string>
                     {
                         {"Shared", "Shared"}
                     };
-
-                return dict;
             }
         }
     }

@@ -174,10 +174,10 @@ namespace Cybevia.Mobile.Core.ViewModels
         {
             get
             {
-                return new MvxCommand<Vessel>((item =>
+                return new MvxCommand<Vessel>(item =>
                 {
                     ShowViewModel<DetailViewModel>(new VesselDetailParameters() { CallSign = item.CallSign });
-                }));
+                });
             }
         }
     }

@@ -134,14 +134,14 @@ namespace cybevia.mobile.droid.Views
             // Runs after every InvalidateOptionsMenu, so the title tracks Name as it changes; like
             // OnCreateOptionsMenu, an empty name leaves the title in place.
             if (DetailViewModel.Name != "")
-                this.ActionBar.Title = (DetailViewModel.Name);
+                this.ActionBar.Title = DetailViewModel.Name;
             return base.OnPrepareOptionsMenu(menu);
         }
 		public override bool OnCreateOptionsMenu (IMenu menu)
 		{
 			// An empty name leaves the default title in place.
 			if (DetailViewModel.Name != "")
-				this.ActionBar.Title = (DetailViewModel.Name);
+				this.ActionBar.Title = DetailViewModel.Name;
 			return base.OnCreateOptionsMenu (menu);
 		}
     }

@@ -51,8 +51,7 @@ namespace cybevia.mobile.droid.Views
             // to the groups are not redrawn.
             foreach (PropertyGroup pGroup in DocumentViewModel.PropertyGroups)
             {
-                LayoutInflater inflater = null;
-                inflater = (LayoutInflater)ApplicationContext.GetSystemService("layout_inflater");
+                LayoutInflater inflater = (LayoutInflater)ApplicationContext.GetSystemService("layout_inflater");
                 // An empty heading adds no header row, so that group's properties follow the
                 // previous group directly.
                 if (pGroup.Heading != "")
@@ -103,8 +102,8 @@ namespace cybevia.mobile.droid.Views
                 return base.OnPrepareOptionsMenu(menu);
             }
 			
-			ActionBar.Title =  (DocumentViewModel.VesselName);
-			ActionBar.Subtitle = (DocumentViewModel.DocumentName);
+			ActionBar.Title = DocumentViewModel.VesselName;
+			ActionBar.Subtitle = DocumentViewModel.DocumentName;
 
             return base.OnPrepareOptionsMenu(menu);
 

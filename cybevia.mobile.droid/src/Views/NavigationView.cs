@@ -31,7 +31,7 @@ namespace cybevia.mobile.droid.Views
         
         public NavigationViewModel NavigationViewModel
         {
-            get { return (ViewModel as NavigationViewModel); }
+            get { return ViewModel as NavigationViewModel; }
         }
         
         protected override void OnCreate(Bundle bundle) 

@@ -181,15 +181,15 @@ namespace cybevia.mobile.droid.Views
             _alertTimeOutDialog.SetTitle(Android.Resource.String.DialogAlertTitle);
             _alertTimeOutDialog.SetIcon(Android.Resource.Drawable.IcDialogAlert);
             _alertTimeOutDialog.SetMessage(SearchViewModel.TextSource.GetText("TimeOutMessage"));
-            _alertTimeOutDialog.SetPositiveButton(SearchViewModel.TextSource.GetText("TimeOutWait"), (System.EventHandler<DialogClickEventArgs>)((sender, e) =>
+            _alertTimeOutDialog.SetPositiveButton(SearchViewModel.TextSource.GetText("TimeOutWait"), (sender, e) =>
             {
                 // Choosing to wait sets WaitForSearch to true again, so ShowTimeOutDialog returns
                 // early and leaves the builder reference in place.
                 SearchViewModel.WaitForSearch = true;
 
                 _alertTimeOutDialog.Dispose();
-            }));
-            _alertTimeOutDialog.SetNegativeButton(SearchViewModel.TextSource.GetText("TimeOutCancel"), (System.EventHandler<DialogClickEventArgs>)((sender, e) =>
+            });
+            _alertTimeOutDialog.SetNegativeButton(SearchViewModel.TextSource.GetText("TimeOutCancel"), (sender, e) =>
             {
                 // The search is cancelled before WaitForSearch is cleared; clearing it raises no
                 // change, so the builder is cleared here and the next timeout builds a new dialog.
@@ -198,7 +198,7 @@ namespace cybevia.mobile.droid.Views
 
                 _alertTimeOutDialog.Dispose();
                 _alertTimeOutDialog = null;
-            }));
+            });
             
             _timeoutDialog = _alertTimeOutDialog.Show();
             
