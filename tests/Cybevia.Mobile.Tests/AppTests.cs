@@ -6,7 +6,7 @@ using Xunit;
 namespace Cybevia.Mobile.Tests
 {
     /// <summary>
-    /// The jobs as a user reaches them: typed touches on the device stand-in, read off the screen.
+    /// The app as a user reaches it: typed touches on the device stand-in, read off the screen.
     /// </summary>
     public class AppTests
     {

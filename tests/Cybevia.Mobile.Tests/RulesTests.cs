@@ -14,7 +14,7 @@ using Xunit;
 namespace Cybevia.Mobile.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on.
+    /// The rules the screens rest on: formatting, the converter, the filter XML, the repository.
     /// </summary>
     public class RulesTests
     {
